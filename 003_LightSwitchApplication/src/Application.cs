@@ -15,9 +15,6 @@ namespace LightSwitchApplication
     using Microsoft.LightSwitch.Details.Framework.Client;
     using Microsoft.LightSwitch.Framework.Client;
     using Microsoft.LightSwitch.Model;
-    using Microsoft.LightSwitch.Proxy;
-    using Microsoft.LightSwitch.Security.Client;
-    using LightSwitchApplication.Details.Framework;
     
     
     [GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]

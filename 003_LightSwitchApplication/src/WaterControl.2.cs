@@ -5,8 +5,6 @@ using System.Windows.Ink;
 using System.Windows.Media.Animation;
 using Microsoft.LightSwitch;
 using Microsoft.LightSwitch.Framework.Client;
-using Microsoft.LightSwitch.Presentation;
-using Microsoft.LightSwitch.Presentation.Framework;
 
 namespace LightSwitchApplication
 {

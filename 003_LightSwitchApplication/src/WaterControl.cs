@@ -9,9 +9,6 @@ namespace LightSwitchApplication
     using Microsoft.LightSwitch;
     using Microsoft.LightSwitch.Framework;
     using Microsoft.LightSwitch.Framework.Client;
-    using Microsoft.LightSwitch.Presentation;
-    using Microsoft.LightSwitch.Presentation.Framework;
-    using Microsoft.LightSwitch.Rpc;
 
 
     [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1502:AvoidExcessiveComplexity", Justification = "Generated code.")]

@@ -6,7 +6,6 @@ namespace LightSwitchApplication.Implementation
     using Microsoft.LightSwitch;
     using Microsoft.LightSwitch.Model;
     using Microsoft.LightSwitch.Server;
-    using Microsoft.LightSwitch.Server.Providers;
     using Microsoft.LightSwitch.Threading;
     
     [System.ComponentModel.Composition.ExportAttribute(typeof(Microsoft.LightSwitch.ServerGenerated.IServerApplicationFactory))]
