@@ -198,7 +198,7 @@ __WaterControl_InvokeInitializeDataWorkspace,
                         __WaterControl_InvokeCreated,
                         __WaterControl_InvokeActivated,
                         __WaterControl_InvokeSaveErrorEvent);
-Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<WaterControl, WaterControl.DetailsClass, int>.Entry __P1 = WaterControl.DetailsClass.PropertySetProperties.MainTankLevel; Microsoft.LightSwitch.Details.Framework.Client.ScreenCommand<WaterControl, WaterControl.DetailsClass>.Entry __P2 = WaterControl.DetailsClass.CommandSetProperties.NewDay; Microsoft.LightSwitch.Details.Framework.Client.ScreenMethod<WaterControl, WaterControl.DetailsClass>.Entry __P3 = WaterControl.DetailsClass.MethodSetProperties.NewDay; 
+Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<WaterControl, WaterControl.DetailsClass, int>.Entry _PropertySet_MainTankLevel = WaterControl.DetailsClass.PropertySetProperties.MainTankLevel; Microsoft.LightSwitch.Details.Framework.Client.ScreenCommand<WaterControl, WaterControl.DetailsClass>.Entry _CommandSet_NewDay = WaterControl.DetailsClass.CommandSetProperties.NewDay; Microsoft.LightSwitch.Details.Framework.Client.ScreenMethod<WaterControl, WaterControl.DetailsClass>.Entry _MethodSet_NewDay = WaterControl.DetailsClass.MethodSetProperties.NewDay; 
 }
         
             private static void __WaterControl_InvokeInitializeDataWorkspace(WaterControl s, System.Collections.Generic.List<Microsoft.LightSwitch.IDataService> saveChangesTo)
