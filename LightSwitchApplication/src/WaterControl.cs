@@ -207,8 +207,7 @@ Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<WaterControl,
             
             private static bool __WaterControl_InvokeSavingEvent(WaterControl s)
             {
-                 bool __result = false; 
-                return __result;
+                return false;
             }
             
             private static void __WaterControl_InvokeSavedEvent(WaterControl s)
@@ -217,8 +216,7 @@ Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<WaterControl,
             
             private static bool __WaterControl_InvokeClosingEvent(WaterControl s)
             {
-                 bool __result = false; 
-                return __result;
+                return false;
             }
             
             private static void __WaterControl_InvokeCreated(WaterControl s)
@@ -232,8 +230,7 @@ Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<WaterControl,
             
             private static bool __WaterControl_InvokeSaveErrorEvent(WaterControl s, System.Exception ex)
             {
-                 bool __result = false; 
-                return __result;
+                return false;
             }
 
         public WaterControl.DetailsClass.PropertySet Properties
