@@ -154,7 +154,7 @@ namespace LightSwitchApplication
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
         public void NewDay()
         {
-            ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<WaterControl, WaterControl.DetailsClass>)(Details.Methods.NewDay.CreateInvocation(new object[0]))).Execute();
+            Details.Methods.NewDay.CreateInvocation(new object[0]).Execute();
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
