@@ -556,7 +556,7 @@ Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<WaterControl,
         }
                 private static System.Exception _NewDay_CanInvoke(WaterControl.DetailsClass d, System.Collections.ObjectModel.ReadOnlyCollection<object> args, System.Exception ex)
                 {
-                    return true ? null : ex;
+                    return null;
                 }
                 
                 private static void _NewDay_InvokeMethod(WaterControl.DetailsClass d, System.Collections.ObjectModel.ReadOnlyCollection<object> args)
